@@ -2,10 +2,18 @@ namespace OEMizer
 {
 	using Microsoft.VisualBasic.CompilerServices;
 	using System;
+	using System.Collections.Generic;
+	using System.ComponentModel;
+	using System.Diagnostics;
 	using System.Drawing.Drawing2D;
+	using System.IO;
+	using System.Linq;
 	using System.Media;
 	using System.Runtime.CompilerServices;
+	using System.Text;
 	using System.Windows.Forms;
+	using System.Xml;
+	using System.Xml.Linq;
 
 	[DesignerGenerated]
 	public partial class Form1 : System.Windows.Forms.Form
@@ -55,6 +63,33 @@ namespace OEMizer
 					// through this property already sees the new control.
 					_projectGroup.MouseLeave += onLeaveHandler;
 					_projectGroup.MouseHover += onHoverHandler;
+				}
+			}
+		}
+
+		internal virtual TextBox projectFolder
+		{
+			get
+			{
+				return _projectFolder;
+			}
+
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler onLeaveHandler = new EventHandler(projectFolder_MouseLeave);
+				EventHandler onHoverHandler = new EventHandler(projectFolder_MouseHover);
+				if (_projectFolder != null)
+				{
+					_projectFolder.MouseLeave -= onLeaveHandler;
+					_projectFolder.MouseHover -= onHoverHandler;
+				}
+
+				_projectFolder = value;
+				if (_projectFolder != null)
+				{
+					_projectFolder.MouseLeave += onLeaveHandler;
+					_projectFolder.MouseHover += onHoverHandler;
 				}
 			}
 		}
@@ -1367,7 +1402,7 @@ namespace OEMizer
 				if (_provBox != null)
 				{
 					// For DragOver and DragDrop to be raised at all, AllowDrop must be true on
-					// provBox. Nothing here sets it.
+					// provBox. InitializeComponent sets it.
 					_provBox.DragOver += dragEnter;
 					// DragDrop fires only if the last DragOver left Effect at something other than
 					// None.
@@ -1482,6 +1517,455 @@ namespace OEMizer
 			set
 			{
 				_securityAppInstall = value;
+			}
+		}
+
+		private const string Caption = "OEMizer";
+
+		public Form1()
+		{
+			InitializeComponent();
+			Load += Form1_Load;
+			FormClosing += Form1_FormClosing;
+		}
+
+		private static string SettingsPath
+		{
+			get
+			{
+				return Path.Combine(Application.LocalUserAppDataPath, "settings.xml");
+			}
+		}
+
+		private ToolStripMenuItem[] CheckableItems
+		{
+			get
+			{
+				return new ToolStripMenuItem[] { TextOnlyToolStripMenuItem, AlwaysSaveSettingsOnExitToolStripMenuItem };
+			}
+		}
+
+		// The account fields in the fixed order of an account's Tag.
+		private Control[] AccountFields
+		{
+			get
+			{
+				return new Control[]
+				{
+					popServiceType, PopName, popInServer, popOutServer, popUsername, popPW, popDomain, popReplyTo, popFullName,
+					popCheckEvery, popRetrieve, popAttachments, popAuthRequired, popSSL, popAltSMTP,
+					popSMTPAltUsername, popSMTPAltPassword, popSMTPAltDomain
+				};
+			}
+		}
+
+		private static string GetValue(Control control)
+		{
+			CheckBox box = control as CheckBox;
+			return box != null ? box.Checked.ToString() : control.Text;
+		}
+
+		private static void SetValue(Control control, string value)
+		{
+			CheckBox box = control as CheckBox;
+			if (box != null)
+			{
+				box.Checked = bool.Parse(value);
+			}
+			else
+			{
+				control.Text = value;
+			}
+		}
+
+		private static IEnumerable<Control> Inputs(Control parent)
+		{
+			foreach (Control control in parent.Controls)
+			{
+				if (control is TextBox || control is ComboBox || control is CheckBox)
+				{
+					yield return control;
+				}
+
+				foreach (Control child in Inputs(control))
+				{
+					yield return child;
+				}
+			}
+		}
+
+		private void Form1_Load(object sender, EventArgs e)
+		{
+			if (File.Exists(SettingsPath))
+			{
+				XElement settings = XElement.Load(SettingsPath);
+				foreach (XElement element in settings.Elements())
+				{
+					Control[] found = Controls.Find(element.Name.LocalName, true);
+					if (found.Length > 0)
+					{
+						SetValue(found[0], element.Value);
+					}
+				}
+
+				foreach (ToolStripMenuItem item in CheckableItems)
+				{
+					XElement element = settings.Element(item.Name);
+					if (element != null)
+					{
+						item.Checked = bool.Parse(element.Value);
+					}
+				}
+			}
+
+			useFFF_CheckedChanged(sender, e);
+			setIndividualSounds_CheckedChanged(sender, e);
+			popAuthRequired_CheckedChanged(sender, e);
+			popAltSMTP_CheckedChanged(sender, e);
+		}
+
+		private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			if (AlwaysSaveSettingsOnExitToolStripMenuItem.Checked)
+			{
+				SaveSettingsAsDefaultToolStripMenuItem_Click(sender, e);
+			}
+		}
+
+		private void SaveSettingsAsDefaultToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			XElement settings = new XElement("Settings");
+			foreach (Control control in Inputs(this))
+			{
+				settings.Add(new XElement(control.Name, GetValue(control)));
+			}
+
+			foreach (ToolStripMenuItem item in CheckableItems)
+			{
+				settings.Add(new XElement(item.Name, item.Checked.ToString()));
+			}
+
+			settings.Save(SettingsPath);
+		}
+
+		private void AlwaysSaveSettingsOnExitToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			ToolStripMenuItem item = AlwaysSaveSettingsOnExitToolStripMenuItem;
+			item.Checked = !item.Checked;
+			XElement settings = File.Exists(SettingsPath) ? XElement.Load(SettingsPath) : new XElement("Settings");
+			settings.SetElementValue(item.Name, item.Checked.ToString());
+			settings.Save(SettingsPath);
+		}
+
+		private void AboutOEMizerToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			MessageBox.Show(Application.ProductName + " " + Application.ProductVersion + "\r\n" +
+				"Makes OEM package folders for a Windows Mobile ROM kitchen.", "About OEMizer");
+		}
+
+		private void TextOnlyToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			TextOnlyToolStripMenuItem.Checked = !TextOnlyToolStripMenuItem.Checked;
+		}
+
+		private void Button4_Click(object sender, EventArgs e)
+		{
+			using (FolderBrowserDialog dialog = new FolderBrowserDialog())
+			{
+				dialog.SelectedPath = projectFolder.Text;
+				if (dialog.ShowDialog(this) == DialogResult.OK)
+				{
+					projectFolder.Text = dialog.SelectedPath;
+				}
+			}
+		}
+
+		private void Button5_Click(object sender, EventArgs e)
+		{
+			if (!Directory.Exists(projectFolder.Text))
+			{
+				MessageBox.Show("The folder " + projectFolder.Text + " does not exist.", Caption);
+				return;
+			}
+
+			try
+			{
+				Process.Start(projectFolder.Text);
+			}
+			catch (Win32Exception)
+			{
+				MessageBox.Show("The folder " + projectFolder.Text + " could not be opened.", Caption);
+			}
+		}
+
+		private void projectFolder_MouseHover(object sender, EventArgs e)
+		{
+			TextBox box = (TextBox)sender;
+			ToolTip1.Show(box.Text, box, box.Width, 0);
+		}
+
+		private void projectFolder_MouseLeave(object sender, EventArgs e)
+		{
+			ToolTip1.Hide((TextBox)sender);
+		}
+
+		private void useFFF_CheckedChanged(object sender, EventArgs e)
+		{
+			foreach (Control control in new Control[] { projectDate, projectAuthor, projectAppVersion, projectVersion, projectWebsite, syncTime, Button6 })
+			{
+				control.Enabled = useFFF.Checked;
+			}
+		}
+
+		private void Button6_Click(object sender, EventArgs e)
+		{
+			projectDate.Text = DateTime.Today.ToShortDateString();
+		}
+
+		private void createOEM_ButtonClick(object sender, EventArgs e)
+		{
+			string folder = projectFolder.Text;
+			if (folder.Length == 0)
+			{
+				MessageBox.Show("Choose a project folder first.", Caption);
+				return;
+			}
+
+			XElement extra = null;
+			if (provBox.Text.Trim().Length > 0)
+			{
+				try
+				{
+					extra = XElement.Parse(provBox.Text);
+				}
+				catch (XmlException ex)
+				{
+					MessageBox.Show(ex.Message, Caption);
+					return;
+				}
+			}
+
+			if (syncTime.Checked)
+			{
+				Button6_Click(sender, e);
+			}
+
+			Directory.CreateDirectory(folder);
+			string name = Path.GetFileName(folder.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar));
+			string optionPath = Path.Combine(folder, "option.xml");
+			XElement oldGuid = File.Exists(optionPath) ? XElement.Load(optionPath).Descendants("Guid").FirstOrDefault() : null;
+			string guid = oldGuid != null ? oldGuid.Value : Guid.NewGuid().ToString();
+			new XDocument(
+				new XDeclaration("1.0", "utf-16", null),
+				new XElement("Items", new XElement("Item",
+					new XAttribute("name", name), new XAttribute("group", projectGroup.Text), new XAttribute("checked", "True"),
+					new XElement("Tip"), new XElement("Guid", new XAttribute("type", "p"), guid)))).Save(optionPath);
+
+			StringBuilder rgu = new StringBuilder("REGEDIT4\r\n\r\n");
+			if (useFFF.Checked)
+			{
+				rgu.Append("; Date: " + projectDate.Text + "\r\n; Author: " + projectAuthor.Text + "\r\n; App version: " + projectAppVersion.Text +
+					"\r\n; Version: " + projectVersion.Text + "\r\n; Website: " + projectWebsite.Text + "\r\n\r\n");
+			}
+
+			foreach (ListViewItem item in soundList.Items)
+			{
+				string sound = item.SubItems[1].Text;
+				if (!setIndividualSounds.Checked || sound.Length == 0)
+				{
+					continue;
+				}
+
+				string file = sound.Substring(sound.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
+				rgu.Append("[HKEY_CURRENT_USER\\ControlPanel\\Sounds\\" + item.Name + "]\r\n");
+				rgu.Append("\"Sound\"=\"" + ("\\Windows\\" + file).Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"\r\n\r\n");
+				if (!TextOnlyToolStripMenuItem.Checked && File.Exists(sound))
+				{
+					File.Copy(sound, Path.Combine(folder, file), true);
+				}
+			}
+
+			File.WriteAllText(Path.Combine(folder, guid + ".rgu"), rgu.ToString(), Encoding.Unicode);
+
+			XElement provxml = new XElement("wap-provisioningdoc");
+			if (securityAppInstall.Checked)
+			{
+				provxml.Add(Characteristic("SecurityPolicy", Parm("4101", "16"), Parm("4102", "1"), Parm("4122", "1")));
+			}
+
+			if (popList.Items.Count > 0)
+			{
+				provxml.Add(Characteristic("EMAIL2", popList.Items.Cast<ListViewItem>().Select(item => Account((string[])item.Tag))));
+			}
+
+			if (extra != null)
+			{
+				provxml.Add(extra.Elements());
+			}
+
+			if (provxml.Elements("characteristic").Any())
+			{
+				provxml.Save(Path.Combine(folder, "mxip_" + name + ".provxml"));
+			}
+
+			MessageBox.Show("OEM package created in " + folder, Caption);
+		}
+
+		private static XElement Characteristic(string type, params object[] content)
+		{
+			return new XElement("characteristic", new XAttribute("type", type), content);
+		}
+
+		private static XElement Parm(string name, string value)
+		{
+			return new XElement("parm", new XAttribute("name", name), new XAttribute("value", value));
+		}
+
+		private static XElement Account(string[] values)
+		{
+			bool alternate = bool.Parse(values[12]) && bool.Parse(values[14]);
+			XElement account = Characteristic("{" + Guid.NewGuid().ToString().ToUpper() + "}",
+				Parm("SERVICETYPE", values[0]), Parm("SERVICENAME", values[1]), Parm("INSERVER", values[2]),
+				Parm("OUTSERVER", values[3]), Parm("AUTHNAME", values[4]), Parm("AUTHSECRET", values[5]),
+				Parm("DOMAIN", values[6]), Parm("REPLYADDR", values[7]), Parm("NAME", values[8]),
+				Parm("LINGER", values[9]), Parm("RETRIEVE", values[10]), Parm("AUTHREQUIRED", bool.Parse(values[12]) ? "1" : "0"),
+				Parm("SMTPALTENABLED", alternate ? "TRUE" : "FALSE"));
+			if (values[0] == "IMAP4")
+			{
+				account.Add(Parm("KEEPMAX", values[11]));
+			}
+
+			if (alternate)
+			{
+				account.Add(Parm("SMTPALTAUTHNAME", values[15]), Parm("SMTPALTPASSWORD", values[16]), Parm("SMTPALTDOMAIN", values[17]));
+			}
+
+			if (bool.Parse(values[13]))
+			{
+				account.Add(Characteristic("TAGPROPS", Parm("8128000B", "1"), Parm("812C000B", "1")));
+			}
+
+			return account;
+		}
+
+		private void popNew_Click(object sender, EventArgs e)
+		{
+			popList.SelectedItems.Clear();
+			foreach (Control control in AccountFields)
+			{
+				ComboBox list = control as ComboBox;
+				if (list != null)
+				{
+					list.SelectedIndex = 0;
+				}
+				else
+				{
+					SetValue(control, control is CheckBox ? "False" : string.Empty);
+				}
+			}
+		}
+
+		private void popSave_Click(object sender, EventArgs e)
+		{
+			if (PopName.Text.Length == 0)
+			{
+				MessageBox.Show("Enter an account name.", Caption);
+				return;
+			}
+
+			ListViewItem item = popList.SelectedItems.Count > 0 ? popList.SelectedItems[0] : popList.Items.Add(new ListViewItem(new string[] { "", "", "" }));
+			item.SubItems[0].Text = PopName.Text;
+			item.SubItems[1].Text = popReplyTo.Text;
+			item.SubItems[2].Text = popInServer.Text;
+			item.Tag = Array.ConvertAll(AccountFields, GetValue);
+		}
+
+		private void popRemove_Click(object sender, EventArgs e)
+		{
+			if (popList.SelectedItems.Count > 0)
+			{
+				popList.SelectedItems[0].Remove();
+			}
+		}
+
+		private void popList_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (popList.SelectedItems.Count == 0)
+			{
+				return;
+			}
+
+			string[] values = (string[])popList.SelectedItems[0].Tag;
+			Control[] fields = AccountFields;
+			for (int i = 0; i < fields.Length; i++)
+			{
+				SetValue(fields[i], values[i]);
+			}
+		}
+
+		private void popAuthRequired_CheckedChanged(object sender, EventArgs e)
+		{
+			popAltSMTP.Enabled = popAuthRequired.Checked;
+			popAltSMTP_CheckedChanged(sender, e);
+		}
+
+		private void popAltSMTP_CheckedChanged(object sender, EventArgs e)
+		{
+			bool alternate = popAuthRequired.Checked && popAltSMTP.Checked;
+			popSMTPAltUsername.Enabled = alternate;
+			popSMTPAltPassword.Enabled = alternate;
+			popSMTPAltDomain.Enabled = alternate;
+		}
+
+		private void setIndividualSounds_CheckedChanged(object sender, EventArgs e)
+		{
+			soundList.Enabled = setIndividualSounds.Checked;
+			setSound.Enabled = setIndividualSounds.Checked;
+			saveSound.Enabled = setIndividualSounds.Checked;
+		}
+
+		private void soundList_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (soundList.SelectedItems.Count == 0)
+			{
+				return;
+			}
+
+			eventLabel.Text = soundList.SelectedItems[0].Text;
+			setSound.Text = soundList.SelectedItems[0].SubItems[1].Text;
+		}
+
+		private void saveSound_Click(object sender, EventArgs e)
+		{
+			if (soundList.SelectedItems.Count == 0)
+			{
+				MessageBox.Show("Choose an event first.", Caption);
+				return;
+			}
+
+			soundList.SelectedItems[0].SubItems[1].Text = setSound.Text;
+		}
+
+		private void provBox_DragEnter(object sender, DragEventArgs e)
+		{
+			e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.Copy : DragDropEffects.None;
+		}
+
+		private void provBox_DragDrop(object sender, DragEventArgs e)
+		{
+			provBox.Text = File.ReadAllText(((string[])e.Data.GetData(DataFormats.FileDrop))[0]);
+		}
+
+		private void provWM5_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		{
+			string address = (string)((LinkLabel)sender).Tag;
+			try
+			{
+				Process.Start(address);
+			}
+			catch (Win32Exception)
+			{
+				MessageBox.Show("The address " + address + " could not be opened.", Caption);
 			}
 		}
 	}
