@@ -158,16 +158,16 @@ namespace OEMizer
 				// ButtonClick fires only for the main face of a split button. Clicks on the
 				// drop-down arrow raise DropDownOpening and ItemClicked instead, so this handler
 				// never sees them.
-				EventHandler obj = new EventHandler(createOEM_ButtonClick);
+				EventHandler clickHandler = new EventHandler(createOEM_ButtonClick);
 				if (_createOEM != null)
 				{
-					_createOEM.ButtonClick -= obj;
+					_createOEM.ButtonClick -= clickHandler;
 				}
 
 				_createOEM = value;
 				if (_createOEM != null)
 				{
-					_createOEM.ButtonClick += obj;
+					_createOEM.ButtonClick += clickHandler;
 				}
 			}
 		}
@@ -450,16 +450,16 @@ namespace OEMizer
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler obj = new EventHandler(Button6_Click);
+				EventHandler clickHandler = new EventHandler(Button6_Click);
 				if (_Button6 != null)
 				{
-					_Button6.Click -= obj;
+					_Button6.Click -= clickHandler;
 				}
 
 				_Button6 = value;
 				if (_Button6 != null)
 				{
-					_Button6.Click += obj;
+					_Button6.Click += clickHandler;
 				}
 			}
 		}
@@ -488,16 +488,16 @@ namespace OEMizer
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler obj = new EventHandler(AboutOEMizerToolStripMenuItem_Click);
+				EventHandler clickHandler = new EventHandler(AboutOEMizerToolStripMenuItem_Click);
 				if (_AboutOEMizerToolStripMenuItem != null)
 				{
-					_AboutOEMizerToolStripMenuItem.Click -= obj;
+					_AboutOEMizerToolStripMenuItem.Click -= clickHandler;
 				}
 
 				_AboutOEMizerToolStripMenuItem = value;
 				if (_AboutOEMizerToolStripMenuItem != null)
 				{
-					_AboutOEMizerToolStripMenuItem.Click += obj;
+					_AboutOEMizerToolStripMenuItem.Click += clickHandler;
 				}
 			}
 		}
