@@ -1384,17 +1384,16 @@ namespace OEMizer
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				// The handler named for DragEnter is subscribed to DragOver below. DragOver
-				// repeats on every mouse move while a drag is over the box, so the handler runs
-				// many times per drag rather than once. Whatever Effect it sets is re-evaluated
-				// each time.
-				DragEventHandler dragEnter = new DragEventHandler(provBox_DragEnter);
+				// DragOver repeats on every mouse move while a drag is over the box, so the handler
+				// runs many times per drag rather than once. Whatever Effect it sets is
+				// re-evaluated each time.
+				DragEventHandler dragOver = new DragEventHandler(provBox_DragOver);
 				DragEventHandler dragDrop = new DragEventHandler(provBox_DragDrop);
 				if (_provBox != null)
 				{
 					// Detach uses the same DragOver event as attach. If one is changed to
 					// DragEnter and the other is not, the old handler would stay subscribed.
-					_provBox.DragOver -= dragEnter;
+					_provBox.DragOver -= dragOver;
 					_provBox.DragDrop -= dragDrop;
 				}
 
@@ -1403,7 +1402,7 @@ namespace OEMizer
 				{
 					// For DragOver and DragDrop to be raised at all, AllowDrop must be true on
 					// provBox. InitializeComponent sets it.
-					_provBox.DragOver += dragEnter;
+					_provBox.DragOver += dragOver;
 					// DragDrop fires only if the last DragOver left Effect at something other than
 					// None.
 					_provBox.DragDrop += dragDrop;
@@ -1946,7 +1945,7 @@ namespace OEMizer
 			soundList.SelectedItems[0].SubItems[1].Text = setSound.Text;
 		}
 
-		private void provBox_DragEnter(object sender, DragEventArgs e)
+		private void provBox_DragOver(object sender, DragEventArgs e)
 		{
 			e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.Copy : DragDropEffects.None;
 		}
